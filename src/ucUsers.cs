@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using WellaVio.Forms;
 using WellaVio.Data.Configuration;
 using WellaVio;
-using SCol.Management.BusinessLayer.BasicInfo;
 using WellaVio.Data;
 
 namespace WellaVio.Norlezo.Manager

@@ -556,6 +556,8 @@ namespace WellaVio.Norlezo.Manager.Users
             this.txtTelemovelMBway.OnlyNumbers = true;
             this.txtTelemovelMBway.Size = new System.Drawing.Size(177, 20);
             this.txtTelemovelMBway.TabIndex = 11;
+            this.txtTelemovelMBway.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtTelemovelMBway_KeyUp);
+            this.txtTelemovelMBway.Leave += new System.EventHandler(this.txtTelemovelMBway_Leave);
             // 
             // cLabel23
             // 
@@ -2963,6 +2965,7 @@ namespace WellaVio.Norlezo.Manager.Users
             this.Padding = new System.Windows.Forms.Padding(3);
             this.Size = new System.Drawing.Size(580, 752);
             this.Text = "User";
+            this.ParentChanged += new System.EventHandler(this.ivUsers_ParentChanged);
             this.Controls.SetChildIndex(this.panel1, 0);
             this.Controls.SetChildIndex(this.pnlDadosSincronizados, 0);
             this.panel1.ResumeLayout(false);

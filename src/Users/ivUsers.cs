@@ -9,25 +9,10 @@ using WellaVio.Forms;
 using WellaVio.Forms.Common;
 using WellaVio.Forms.NewForms;
 using WellaVio.Forms.NewForms.CommonControls;
-using WellaVio.Forms.Print;
 using WellaVio.Forms.Ribbon;
 using WellaVio.Business;
 using WellaVio.Business.Users;
-using WellaVio.Business.Users.Turma;
 
-using WellaVio.Business.Thirds.Localidade;
-using WellaVio.Business.Carrier;
-using WellaVio.Business.Sales;
-using WellaVio.Business.Sales.Venda;
-using WellaVio.Business.Sales.Propostas;
-using WellaVio.Forms.Drawing;
-using WellaVio.Business.Lists;
-using WellaVio.Business.Products.Produto;
-using WellaVio.Norlezo.Users.SmartCards.Forms;
-using WellaVio.Norlezo.Users.SmartCards;
-using WellaVio.Business.Escola.TimeTable.Period;
-using WellaVio.Business.Escola.TimeTable.Grid;
-using WellaVio.Business.Escola.TimeTable;
 using System.Collections.Generic;
 
 namespace WellaVio.Norlezo.Manager.Users

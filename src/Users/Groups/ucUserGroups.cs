@@ -56,6 +56,7 @@ namespace WellaVio.Norlezo.Manager.Users.Groups
 		void ListSelect() {
 			SetCursorWait(true);
 			if (Filter == FilterType.none) {
+				SetList(UserGroup.LoadAll());
 			}
 			SetCursorWait(false);
 		}

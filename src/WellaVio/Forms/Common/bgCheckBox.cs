@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace WellaVio.Forms.Common
+{
+	public class bgCheckBox : CheckBox
+	{
+	}
+}

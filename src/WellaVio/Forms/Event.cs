@@ -1,0 +1,4 @@
+namespace WellaVio.Forms
+{
+	public delegate void Event();
+}

@@ -1,0 +1,6 @@
+namespace WellaVio.Forms.NewForms.CommonControls
+{
+	public class CNumericUpAndDownInt : CNumericUpAndDown
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace WellaVio.Forms.Ribbon
+{
+	public class CRibbonTab
+	{
+	}
+}
