@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using WellaVio.Business.Passes;
 
 namespace WellaVio.Norlezo.Manager.Users.Groups
 {
@@ -26,7 +27,21 @@ namespace WellaVio.Norlezo.Manager.Users.Groups
 			this._ug = ug;
 		}
 
+		/// <summary>
+		/// Stores one new free pass for each user of the group, one progress step per pass.
+		/// </summary>
 		private void cButton1_Click (object sender, EventArgs e) {
+			pg.Value = 0;
+			pg.Maximum = _ug.UserIDs.Count;
+			foreach (int userID in _ug.UserIDs) {
+				new Pass {
+					UserID = userID,
+					Inicio = chInicioActivo.Checked ? dpI.Value.Date : (DateTime?)null,
+					Fim = chFimActivo.Checked ? dpF.Value.Date : (DateTime?)null,
+					QuantidadeInfinita = chinfinita.Checked
+				}.Save();
+				pg.Value++;
+			}
 		}
 	}
 }
