@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using WellaVio.Business.Menus;
 using WellaVio.Forms;
 
 namespace WellaVio.Norlezo.Manager.Menus
@@ -42,15 +43,32 @@ namespace WellaVio.Norlezo.Manager.Menus
 			// Both dates default to tomorrow. Returns true only when the dialog closes with OK.
 			frm.cInicio.Value = DateTime.Now.AddDays(1);
 			frm.cFim.Value = DateTime.Now.AddDays(1);
-			return frm.ShowDialog() == DialogResult.OK;
+			bool ok = frm.ShowDialog() == DialogResult.OK;
+			if (ok)
+				frm.ProcessarCopia();
+			return ok;
 		}
 
+		/// <summary>
+		/// Copies to the destination menu each date of the origin menu, period and refeitório from
+		/// the begin date to the end date, both included.
+		/// </summary>
 		private void ProcessarCopia() {
-
+			int menu = (int)cbMenu.SelectedValue;
+			int periodo = (int)cPeriodo.SelectedValue;
+			int refeitorio = (int)cRefeitorio.SelectedValue;
+			int destino = (int)cDestino.SelectedValue;
+			foreach (MenuDate data in MenuDate.LoadAll())
+				if (data.MenuID == menu && data.PeriodoID == periodo && data.RefeitorioID == refeitorio
+					&& data.Data.Date >= cInicio.Value.Date && data.Data.Date <= cFim.Value.Date)
+					new MenuDate { MenuID = destino, PeriodoID = periodo, RefeitorioID = refeitorio, Data = data.Data }.Save();
 		}
 
 		private void frmAddMenuDatas_Load(object sender, EventArgs e) {
-
+			cbMenu.DataSource = Business.Menus.Menu.LoadAll();
+			cDestino.DataSource = Business.Menus.Menu.LoadAll();
+			cPeriodo.DataSource = Period.LoadAll();
+			cRefeitorio.DataSource = Canteen.LoadAll();
 		}
 
 		private void cDateTime1_ValueChanged(object sender, EventArgs e) {

@@ -1,13 +1,6 @@
-using WellaVio.Data;
-
 namespace WellaVio.Business.Users
 {
-	public class User : DBEntityBase<User>
+	public class User : NamedEntity<User>
 	{
-		public string Nome { get; set; }
-
-		public override string DisplayName {
-			get { return Nome; }
-		}
 	}
 }

@@ -1,0 +1,6 @@
+namespace WellaVio.Business.Menus
+{
+	public class Menu : NamedEntity<Menu>
+	{
+	}
+}
