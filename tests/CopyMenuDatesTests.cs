@@ -42,5 +42,17 @@ namespace WellaVio.Tests
 			Assert.Equal(ok ? new[] { day, day.AddDays(2) } : new DateTime[0], copied.Select(d => d.Data));
 			Assert.All(copied, d => Assert.Equal(new[] { 1, 1 }, new[] { d.PeriodoID, d.RefeitorioID }));
 		}
+
+		[Fact]
+		public void OkWithNoMenusStoredCopiesNothing()
+		{
+			new MenuDate { MenuID = 1, PeriodoID = 1, RefeitorioID = 1, Data = DateTime.Today.AddDays(1) }.Save();
+
+			bool result = false;
+			WhileModal(() => result = frmAddMenuDates.Run(), f => Find<Button>(f, "bOK").PerformClick());
+
+			Assert.True(result);
+			Assert.Single(MenuDate.LoadAll());
+		}
 	}
 }

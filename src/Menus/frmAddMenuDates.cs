@@ -51,9 +51,12 @@ namespace WellaVio.Norlezo.Manager.Menus
 
 		/// <summary>
 		/// Copies to the destination menu each date of the origin menu, period and refeitório from
-		/// the begin date to the end date, both included.
+		/// the begin date to the end date, both included; nothing while a list has no selection.
 		/// </summary>
 		private void ProcessarCopia() {
+			if (cbMenu.SelectedValue == null || cPeriodo.SelectedValue == null
+				|| cRefeitorio.SelectedValue == null || cDestino.SelectedValue == null)
+				return;
 			int menu = (int)cbMenu.SelectedValue;
 			int periodo = (int)cPeriodo.SelectedValue;
 			int refeitorio = (int)cRefeitorio.SelectedValue;
