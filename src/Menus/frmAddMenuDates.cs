@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WellaVio.Business.Menus;
@@ -68,8 +69,10 @@ namespace WellaVio.Norlezo.Manager.Menus
 		}
 
 		private void frmAddMenuDatas_Load(object sender, EventArgs e) {
-			cbMenu.DataSource = Business.Menus.Menu.LoadAll();
-			cDestino.DataSource = Business.Menus.Menu.LoadAll();
+			List<Business.Menus.Menu> menus = Business.Menus.Menu.LoadAll();
+			cbMenu.DataSource = menus;
+			// A list of its own, so that choosing the destination does not move the origin too.
+			cDestino.DataSource = new List<Business.Menus.Menu>(menus);
 			cPeriodo.DataSource = Period.LoadAll();
 			cRefeitorio.DataSource = Canteen.LoadAll();
 		}
