@@ -5,6 +5,7 @@ using WellaVio.Forms;
 using WellaVio.Data.Configuration;
 using WellaVio;
 using WellaVio.Data;
+using WellaVio.Business.Users;
 
 namespace WellaVio.Norlezo.Manager
 {
@@ -37,6 +38,7 @@ namespace WellaVio.Norlezo.Manager
 
         public override void Init(WellaVio.Forms.FormBGBase frm, object tag)
         {
+            OnRefresh += new Event(ucUsers_OnRefresh);
             InitCommands(frm, tag);
         }
 
@@ -47,7 +49,7 @@ namespace WellaVio.Norlezo.Manager
         
         void ucUsers_OnRefresh()
         {
-
+            SetList(User.LoadAll());
         }
         public ucUsers() : base()
         {

@@ -24,5 +24,17 @@ namespace WellaVio.Tests
 				Assert.True(open.Enabled);
 			}
 		}
+
+		[Fact]
+		public void RefreshShowsAUserStoredAfterTheWindowWasBuilt()
+		{
+			new User { Nome = "Ana" }.Save();
+			using (var frm = Program.UsersWindow()) {
+				var list = frm.Controls.OfType<ucUsers>().Single();
+				new User { Nome = "Bruno" }.Save();
+				list.Menu.Items[0].PerformClick();
+				Assert.Equal(new[] { "Ana", "Bruno" }, FirstColumn(GridOf(list)));
+			}
+		}
 	}
 }
