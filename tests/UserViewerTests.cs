@@ -95,6 +95,14 @@ namespace WellaVio.Tests
 		}
 
 		[Fact]
+		public void TheGroupsAndClassesTabHoldsTheClassesAndScheduleControls()
+		{
+			var tab = Find<TabPage>(new ivUsers(), "tabGruposTurmas");
+			foreach (string name in new[] { "lbTurmas", "btnTurmas", "chkHorarioTurma", "btnCopiaHorarioTurma", "btnTasks" })
+				Assert.Single(tab.Controls.Find(name, true));
+		}
+
+		[Fact]
 		public void ARibbonCommandRunsOnTheItemAndTheCommandsAreTestedAgain()
 		{
 			var viewer = new ivUsers();

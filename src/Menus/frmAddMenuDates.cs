@@ -40,14 +40,15 @@ namespace WellaVio.Norlezo.Manager.Menus
 		}
 
 		public static bool Run() {
-			frmAddMenuDates frm = new frmAddMenuDates();
-			// Both dates default to tomorrow. Returns true only when the dialog closes with OK.
-			frm.cInicio.Value = DateTime.Now.AddDays(1);
-			frm.cFim.Value = DateTime.Now.AddDays(1);
-			bool ok = frm.ShowDialog() == DialogResult.OK;
-			if (ok)
-				frm.ProcessarCopia();
-			return ok;
+			using (frmAddMenuDates frm = new frmAddMenuDates()) {
+				// Both dates default to tomorrow. Returns true only when the dialog closes with OK.
+				frm.cInicio.Value = DateTime.Now.AddDays(1);
+				frm.cFim.Value = DateTime.Now.AddDays(1);
+				bool ok = frm.ShowDialog() == DialogResult.OK;
+				if (ok)
+					frm.ProcessarCopia();
+				return ok;
+			}
 		}
 
 		/// <summary>

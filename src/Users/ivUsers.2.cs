@@ -977,6 +977,8 @@ namespace WellaVio.Norlezo.Manager.Users
             // 
             // tabGruposTurmas
             // 
+            this.tabGruposTurmas.Controls.Add(this.cGroupBox11);
+            this.tabGruposTurmas.Controls.Add(this.cGroupBox10);
             this.tabGruposTurmas.Controls.Add(this.cGroupBox9);
             this.tabGruposTurmas.Location = new System.Drawing.Point(4, 61);
             this.tabGruposTurmas.Name = "tabGruposTurmas";

@@ -18,9 +18,10 @@ namespace WellaVio.Norlezo.Manager.Users.Groups
 		/// _ug.
 		/// </summary>
 		public static DialogResult Run (Business.Users.Groups.UserGroup ug) {
-			frmGeneratePasswords f = new frmGeneratePasswords();
-			f.Init(ug);
-			return f.ShowDialog() ;
+			using (frmGeneratePasswords f = new frmGeneratePasswords()) {
+				f.Init(ug);
+				return f.ShowDialog() ;
+			}
 		}
 
 		private void Init (Business.Users.Groups.UserGroup ug) {
