@@ -20,7 +20,7 @@ namespace WellaVio.Forms
 		/// A window titled with the control's Text. For an ItemViewer, OK saves it and closes only
 		/// when the save succeeds; otherwise the failure's message is shown.
 		/// </summary>
-		internal static Form CreateHost(Control control, Color backColor)
+		static Form CreateHost(Control control, Color backColor)
 		{
 			Form host = new Form { Text = control.Text, BackColor = backColor, StartPosition = FormStartPosition.CenterParent };
 			Button ok = new Button { Text = "OK" };

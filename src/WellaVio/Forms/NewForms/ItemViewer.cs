@@ -50,8 +50,7 @@ namespace WellaVio.Forms.NewForms
 		{
 			T viewer = new T();
 			viewer.Obj = obj;
-			using (Form host = Dialog.CreateHost(viewer, viewer.BackColor))
-				return host.ShowDialog();
+			return Dialog.ShowControl(viewer, viewer.BackColor);
 		}
 	}
 }
