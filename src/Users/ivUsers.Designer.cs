@@ -12,7 +12,6 @@ namespace WellaVio.Norlezo.Manager.Users
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ivUsers));
             this.cGroupBox1 = new WellaVio.Forms.NewForms.CommonControls.CGroupBox();
             this.cTipo = new WellaVio.Forms.NewForms.CommonControls.CComboBox();
             this.lTipo = new WellaVio.Forms.NewForms.CommonControls.CLabel();
