@@ -271,7 +271,6 @@ namespace WellaVio.Norlezo.Manager.Users
             // is not wired.
             if (bgEnv.InDesignMode) return;
             AutoLoadRelatoriosContexto = false;
-            if (bgEnv.InDesignMode) return;
 
 			//
 			// Required for Windows Form Designer support
@@ -333,9 +332,7 @@ namespace WellaVio.Norlezo.Manager.Users
         /// </summary>
         public override Result Save()
         {
-            var res= base.Save();
-
-            return res;
+            return base.Save();
         }
 
         private void ivUsers_ParentChanged(object sender, EventArgs e)
