@@ -24,7 +24,7 @@ namespace WellaVio.Norlezo.Manager.Users.Groups
 		/// </summary>
 		public override void Init(FormBGBase frm, object tag) {
 			base.Init(frm,tag);
-			OnGridResize += new Event(ucUtilizadorGrupos_OnGridResize);
+			OnGridResize += new Event(ucUserGroups_OnGridResize);
 			ListSelect();
 			GridFormat();
 			Form.Commands.NewControl(this);
@@ -33,7 +33,7 @@ namespace WellaVio.Norlezo.Manager.Users.Groups
 
 		public override void InitMenu() {
 			Menu.Items.Add(new ToolStripSeparator());
-			OnRefresh += new Event(ucUtilizadorGrupos_OnRefresh);
+			OnRefresh += new Event(ucUserGroups_OnRefresh);
 		}
 
 		protected override void GridFormat() {
@@ -65,11 +65,11 @@ namespace WellaVio.Norlezo.Manager.Users.Groups
 			Filter = FilterType.none;
 		}
 
-		void ucUtilizadorGrupos_OnRefresh() {
+		void ucUserGroups_OnRefresh() {
 			ListSelect();
 		}
 
-		void ucUtilizadorGrupos_OnGridResize() {
+		void ucUserGroups_OnGridResize() {
 			// One entry per column, and Designation is the only column.
 			GridColumnsResize(new float[] { 1 });
 		}
