@@ -153,7 +153,7 @@ namespace WellaVio.Norlezo.Manager.Menus
 			this.cFim.Name = "cFim";
 			this.cFim.Size = new System.Drawing.Size(83, 20);
 			this.cFim.TabIndex = 17;
-			this.cFim.ValueChanged += new System.EventHandler(this.cDateTime1_ValueChanged);
+			this.cFim.ValueChanged += new System.EventHandler(this.cFim_ValueChanged);
 			// 
 			// lFim
 			// 
@@ -295,7 +295,7 @@ namespace WellaVio.Norlezo.Manager.Menus
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Copiar Agenda";
-			this.Load += new System.EventHandler(this.frmAddMenuDatas_Load);
+			this.Load += new System.EventHandler(this.frmAddMenuDates_Load);
 			this.gOrigem.ResumeLayout(false);
 			this.gOrigem.PerformLayout();
 			this.gDestino.ResumeLayout(false);

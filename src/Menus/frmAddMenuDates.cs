@@ -69,7 +69,7 @@ namespace WellaVio.Norlezo.Manager.Menus
 					new MenuDate { MenuID = destino, PeriodoID = periodo, RefeitorioID = refeitorio, Data = data.Data }.Save();
 		}
 
-		private void frmAddMenuDatas_Load(object sender, EventArgs e) {
+		private void frmAddMenuDates_Load(object sender, EventArgs e) {
 			List<Business.Menus.Menu> menus = Business.Menus.Menu.LoadAll();
 			cbMenu.DataSource = menus;
 			// A list of its own, so that choosing the destination does not move the origin too.
@@ -78,7 +78,7 @@ namespace WellaVio.Norlezo.Manager.Menus
 			cRefeitorio.DataSource = Canteen.LoadAll();
 		}
 
-		private void cDateTime1_ValueChanged(object sender, EventArgs e) {
+		private void cFim_ValueChanged(object sender, EventArgs e) {
 
 		}
 	}
